@@ -1,6 +1,7 @@
 using FT260;
 using FT260.FT260_Models;
 using System.Windows;
+using VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_Models;
 
 namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_Views
 {
@@ -25,6 +26,13 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_Views
             FT260_DatabaseManager.AddFT260Handler(new FT260_Database() { FT260EventHandler_Backup = FT260Handler });
 
             InitializeComponent();
+
+            // No bridge found: the error window tells the user.
+            if (FT260Handler == 0)
+            {
+                VCNL36825T_SensorOnly_ErrorMessage_DatabaseManager.AddErrorMessage(new VCNL36825T_SensorOnly_ErrorMessage_Database() { ErrorMessage = "No FT260 bridge found. Connect the board and start the program again." });
+                new VCNL36825T_SensorOnly_ErrorWindow_View().Show();
+            }
         }
     }
 }
