@@ -145,13 +145,14 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
 
 
             DefaultUserInputLogPath1 = Set_VCNL36825T_ExportView_LogDirectoryPath;
-            // Only an empty string falls back to the default folder. The directory must end with a
-            // backslash, because the file name is appended directly.
+            // Only an empty string falls back to the default folder. A backslash is added when the
+            // directory lacks one, because the file name is appended directly.
             if (DefaultUserInputLogPath1 == "")
             {
                 DefaultUserInputLogPath1 = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) +
                                             "\\DatalogUserInput\\";
             }
+            if (!DefaultUserInputLogPath1.EndsWith("\\")) DefaultUserInputLogPath1 += "\\";
 
             DefaultUserInputLogPath1 = DefaultUserInputLogPath1 + Set_VCNL36825T_ExportView_LogFileName;
 
@@ -162,6 +163,8 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             }
             // Log writes to this field, so it must be set before any row is written.
             UserInputDataLogPath = DefaultUserInputLogPath1;
+            // A failed row keeps the message shown until the next export.
+            ErrorMessage = "";
             #region CSV File Creation With Default Name
 
             // The header is written only for a new file. An existing file just gets more rows, so
@@ -176,7 +179,18 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
                                         + "PS_CONF1" + DataLogDelimiter + "PS_CONF2" + DataLogDelimiter
                                         + "PS_CONF3" + DataLogDelimiter + "PS_CONF4" + DataLogDelimiter
                                         + Environment.NewLine;                                        
-                File.WriteAllText(UserInputDataLogPath, FileContents);
+                try
+                {
+                    File.WriteAllText(UserInputDataLogPath, FileContents);
+                }
+                catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException || e is NotSupportedException)
+                {
+                    // A missing folder, an empty file name or a bad character stops the export.
+                    ErrorMessage = "Please check the folder and file name";
+                    Set_VCNL36825T_ExportView_ErrorMessage_LabelWidth = 300;
+                    Set_VCNL36825T_ExportView_ErrorMessage_Label = ErrorMessage;
+                    return;
+                }
             }
 
             #endregion
@@ -241,13 +255,13 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
                                      + Environment.NewLine;
 
             // An IOException, such as a file held open by a spreadsheet, is reported and the loop
-            // goes on, so each later row retries the append.
+            // goes on, so each later row retries the append, but the failed row is not written.
             try
             {
                 File.AppendAllText(UserInputDataLogPath, FileContents);
-                ErrorMessage = "";
-                // A zero width hides the label, but its text is not cleared.
-                Set_VCNL36825T_ExportView_ErrorMessage_LabelWidth = 0;
+                // A zero width hides the label, but its text is not cleared. A row that failed
+                // earlier in this export keeps it shown, since that row is missing from the file.
+                if (ErrorMessage == "") Set_VCNL36825T_ExportView_ErrorMessage_LabelWidth = 0;
             }
             catch (IOException)
             {

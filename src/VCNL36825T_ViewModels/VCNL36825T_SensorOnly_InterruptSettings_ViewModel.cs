@@ -595,9 +595,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             // PSTHDL -----------------------------------------------------------------------
 
             tmpStr = Set_VCNL36825T_InterruptSettingsView_PSTHDL;
-            // An empty box is treated as 0, and the box is rewritten to "0" so the text shown
-            // matches the value sent.
-            if (tmpStr == "")
+            // An empty or never filled box is treated as 0, and the box is rewritten to "0" so the
+            // text shown matches the value sent.
+            if (string.IsNullOrEmpty(tmpStr))
             {
                 tmpStr = "0";
                 Set_VCNL36825T_InterruptSettingsView_PSTHDL = "0";
@@ -633,7 +633,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
 
             tmpStr = Set_VCNL36825T_InterruptSettingsView_PSTHDH;
             // Same empty-means-zero rule as the low threshold.
-            if (tmpStr == "")
+            if (string.IsNullOrEmpty(tmpStr))
             {
                 tmpStr = "0";
                 Set_VCNL36825T_InterruptSettingsView_PSTHDH = "0";

@@ -52,15 +52,15 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
         }
 
         /// <summary>
-        /// Parses the box as the interrupt page parses its thresholds: empty means 0, and text that
-        /// is not a number from 0 to 65535 shows "Invalid characters" and writes nothing.
+        /// Parses the box as the interrupt page parses its thresholds: empty or unset means 0, and
+        /// text that is not a number from 0 to 65535 shows "Invalid characters" and writes nothing.
         /// </summary>
         void Execute_Set_VCNL36825T_PSCANC(object parameter)
         {
             string tmpStr = Set_VCNL36825T_OffsetCancellationSettingsView_PSCANC;
             ushort PSCANCData_VCNL36825T = 0;
 
-            if (tmpStr == "")
+            if (string.IsNullOrEmpty(tmpStr))
             {
                 tmpStr = "0";
                 Set_VCNL36825T_OffsetCancellationSettingsView_PSCANC = "0";

@@ -679,38 +679,44 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
 
             // Only one group is highlighted per read, checked in this order: close and away
             // together, away (0x0100), close (0x0200), AC (0x2000), sunlight (0x1000). Setting the
-            // IntFlag starts the timeout that the tick counts down.
+            // IntFlag and refilling its counter (re)starts the timeout that the tick counts down.
             if ((Value & 0x0300) == 0x0300)
             {
                 Set_VCNL36825T_ProximityGraphAdvancedView_0x60_AwayEvent_Background = "Red";
                 Set_VCNL36825T_ProximityGraphAdvancedView_0x60_CloseEvent_Background = "Red";
                 Set_VCNL36825T_ProximityGraphAdvancedView_0x60_Background = "Transparent";
                 IntFlag_Away_0x60_VCNL36825T = true;
+                CountIntFlag_Away_0x60_VCNL36825T = 30;
                 IntFlag_Close_0x60_VCNL36825T = true;
+                CountIntFlag_Close_0x60_VCNL36825T = 30;
             }
             else if ((Value & 0x0100) == 0x0100)
             {
                 Set_VCNL36825T_ProximityGraphAdvancedView_0x60_AwayEvent_Background = "Red";
                 Set_VCNL36825T_ProximityGraphAdvancedView_0x60_Background = "Transparent";
                 IntFlag_Away_0x60_VCNL36825T = true;
+                CountIntFlag_Away_0x60_VCNL36825T = 30;
             }
             else if ((Value & 0x0200) == 0x0200)
             {
                 Set_VCNL36825T_ProximityGraphAdvancedView_0x60_CloseEvent_Background = "Red";
                 Set_VCNL36825T_ProximityGraphAdvancedView_0x60_Background = "Transparent";
                 IntFlag_Close_0x60_VCNL36825T = true;
+                CountIntFlag_Close_0x60_VCNL36825T = 30;
             }
             else if ((Value & 0x2000) == 0x2000)
             {
                 Set_VCNL36825T_ProximityGraphAdvancedView_0x60_ACEvent_Background = "Red";
                 Set_VCNL36825T_ProximityGraphAdvancedView_0x60_Background = "Transparent";
                 IntFlag_AC_0x60_VCNL36825T = true;
+                CountIntFlag_AC_0x60_VCNL36825T = 30;
             }
             else if ((Value & 0x1000) == 0x1000)
             {
                 Set_VCNL36825T_ProximityGraphAdvancedView_0x60_SunlightEvent_Background = "Red";
                 Set_VCNL36825T_ProximityGraphAdvancedView_0x60_Background = "Transparent";
                 IntFlag_Sunlight_0x60_VCNL36825T = true;
+                CountIntFlag_Sunlight_0x60_VCNL36825T = 30;
             }
         }
 
@@ -831,6 +837,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
                 RegisterValue[1] = hex[0];
             }
 
+            // Nothing is written while any field is in error.
+            if (ErrorMessageWriteI2C != "") return;
+
             // RegisterValue is sent with the low byte first, then the high byte.
             int Val = ft260.WriteI2C_Bus(SlaveAddress[0], CommandCode[0], RegisterValue);
         }
@@ -905,6 +914,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
                 }
                 CommandCode[0] = hex[0];
             }
+
+            // Nothing is read while either field is in error.
+            if (ErrorMessageReadI2C != "") return;
 
             RegisterContent = ft260.ReadI2C_Bus(SlaveAddress[0], CommandCode[0]);
 

@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_Models;
 using VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels;
 using Xunit;
 
@@ -48,6 +49,71 @@ namespace VCNL36825T.Tests
 
             Assert.True(File.Exists(file));
             File.Delete(file);
+        }
+
+        [Fact]
+        public void Export_ToAFolderWithoutATrailingSeparator_WritesTheFileInsideIt()
+        {
+            string folder = NewFolder();
+            var export = new VCNL36825T_SensorOnly_Export_ViewModel();
+            export.Set_VCNL36825T_ExportView_LogDirectoryPath = folder;
+            export.Set_VCNL36825T_ExportView_LogFileName = "inside.csv";
+
+            export.Set_VCNL36825T_ExportData.Execute(null);
+
+            Assert.True(File.Exists(Path.Combine(folder, "inside.csv")));
+            Directory.Delete(folder, true);
+        }
+
+        [Theory]
+        [InlineData("missing", "export.csv")]
+        [InlineData("", "")]
+        public void Export_ToAMissingFolderOrWithoutAName_ShowsAnError(string subfolder, string fileName)
+        {
+            string folder = NewFolder();
+            var export = new VCNL36825T_SensorOnly_Export_ViewModel();
+            export.Set_VCNL36825T_ExportView_LogDirectoryPath = Path.Combine(folder, subfolder);
+            export.Set_VCNL36825T_ExportView_LogFileName = fileName;
+
+            export.Set_VCNL36825T_ExportData.Execute(null);
+
+            Assert.Equal("Please check the folder and file name", export.Set_VCNL36825T_ExportView_ErrorMessage_Label);
+            Assert.Equal(300, export.Set_VCNL36825T_ExportView_ErrorMessage_LabelWidth);
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void Export_WhenTheFileIsHeldForTheFirstRowOnly_KeepsTheErrorShown()
+        {
+            VCNL36825T_SensorOnly_MeasurementData_0x60_DatabaseManager.ClearFullMeasurementData();
+            VCNL36825T_SensorOnly_MeasurementData_0x60_DatabaseManager.ClearPSSettingsFullMeasurementData();
+            for (int number = 0; number < 2; number++)
+            {
+                VCNL36825T_SensorOnly_MeasurementData_0x60_DatabaseManager.AddFullMeasurementData(new VCNL36825T_SensorOnly_MeasurementData_0x60_Database { MeasurementNumber_0x60_VCNL36825T = number });
+                VCNL36825T_SensorOnly_MeasurementData_0x60_DatabaseManager.AddPSSettingsFullMeasurementData(new VCNL36825T_SensorOnly_MeasurementData_0x60_Database());
+            }
+            string folder = NewFolder();
+            string file = Path.Combine(folder, "held.csv");
+            File.WriteAllText(file, "");
+            var export = new VCNL36825T_SensorOnly_Export_ViewModel();
+            export.Set_VCNL36825T_ExportView_LogDirectoryPath = folder + Path.DirectorySeparatorChar;
+            export.Set_VCNL36825T_ExportView_LogFileName = "held.csv";
+            FileStream spreadsheet = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None);
+            // The spreadsheet lets go of the file as soon as the error for the first row shows.
+            export.PropertyChanged += (sender, e) => spreadsheet.Dispose();
+
+            export.Set_VCNL36825T_ExportData.Execute(null);
+
+            Assert.Single(File.ReadAllLines(file));
+            Assert.Equal(300, export.Set_VCNL36825T_ExportView_ErrorMessage_LabelWidth);
+            Directory.Delete(folder, true);
+        }
+
+        private static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            return folder;
         }
     }
 }

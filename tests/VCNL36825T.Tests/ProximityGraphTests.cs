@@ -104,15 +104,20 @@ namespace VCNL36825T.Tests
         }
 
         [Theory]
-        [InlineData("6G")]
-        [InlineData("6")]
-        public void RawI2C_AnInvalidSlaveAddress_ShowsInvalidCharacters(string slaveAddress)
+        [InlineData("6G", "34")]
+        [InlineData("6", "34")]
+        [InlineData("60", "3G")]
+        public void RawI2C_AnInvalidField_ShowsInvalidCharacters_AndWritesNothing(string slaveAddress, string lowByte)
         {
+            Plant(0x05, 0x1234);
             Graph.Set_VCNL36825T_ProximityGraphAdvancedView_SlaveAddress_Write_TextBox = slaveAddress;
+            Graph.Set_VCNL36825T_ProximityGraphAdvancedView_RegisterValue_LowByte_Write_TextBox = lowByte;
+            Graph.Set_VCNL36825T_ProximityGraphAdvancedView_RegisterValue_HighByte_Write_TextBox = "00";
             Graph.Set_VCNL36825T_WriteI2C.Execute(null);
 
             Assert.Equal("Invalid characters", Graph.Set_VCNL36825T_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_Label);
             Assert.Equal(120, Graph.Set_VCNL36825T_ProximityGraphAdvancedView_ErrorMessage_WriteI2C_LabelWidth);
+            Assert.Equal(0x1234, Sensor(0x05));
         }
     }
 }

@@ -110,6 +110,21 @@ namespace VCNL36825T.Tests
         }
 
         [Fact]
+        public void InterruptSettings_WithNoReadyThresholdStored_EmptyBoxesWriteZero()
+        {
+            Plant(0x05, 100);
+            Plant(0x06, 2000);
+            VCNL36825T_SensorOnly_MeasurementData_0x60_DatabaseManager.GetPSTHDLData()[0].ProxDataReady_0x60_VCNL36825T = "Not Ready";
+            VCNL36825T_SensorOnly_MeasurementData_0x60_DatabaseManager.GetPSTHDHData()[0].ProxDataReady_0x60_VCNL36825T = "Not Ready";
+            var page = Show<VCNL36825T_SensorOnly_InterruptSettings_ViewModel>(Main.Show_VCNL36825T_InterruptSettings_View);
+            page.Set_VCNL36825T_PSTHDL_PSTHDH.Execute(null);
+
+            Assert.Equal(0, Sensor(0x05));
+            Assert.Equal(0, Sensor(0x06));
+            Assert.Equal("0", page.Set_VCNL36825T_InterruptSettingsView_PSTHDH);
+        }
+
+        [Fact]
         public void OffsetCancellation_WritesAValidOffset_AndRejectsAnInvalidOne()
         {
             var page = Show<VCNL36825T_SensorOnly_OffsetCancellationSettings_ViewModel>(Main.Show_VCNL36825T_OffsetCancellationSettings_View);
@@ -127,6 +142,11 @@ namespace VCNL36825T.Tests
             Assert.Equal("Invalid characters", page.Set_VCNL36825T_OffsetCancellationSettingsView_ErrorMessage_PSCANC_Label);
             Assert.Equal(300, Sensor(0x07));
             Assert.Equal(300, VCNL36825T_SensorOnly_MeasurementData_0x60_DatabaseManager.GetPSCANCData()[0].ProxDataSensor_0x60_VCNL36825T);
+
+            VCNL36825T_SensorOnly_MeasurementData_0x60_DatabaseManager.GetPSCANCData()[0].ProxDataReady_0x60_VCNL36825T = "Not Ready";
+            page = Show<VCNL36825T_SensorOnly_OffsetCancellationSettings_ViewModel>(Main.Show_VCNL36825T_OffsetCancellationSettings_View);
+            page.Set_VCNL36825T_PSCANC.Execute(null);
+            Assert.Equal(0, Sensor(0x07));
         }
 
         [Fact]
