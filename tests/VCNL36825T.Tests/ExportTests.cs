@@ -17,8 +17,7 @@ namespace VCNL36825T.Tests
             Graph.Set_VCNL36825T_StartProximityMeasurement.Execute(null);
             RunMeasurementTimer(2);
             Graph.Set_VCNL36825T_StartProximityMeasurement.Execute(null);
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
+            string folder = NewFolder();
             var export = new VCNL36825T_SensorOnly_Export_ViewModel();
             export.Set_VCNL36825T_ExportView_LogDirectoryPath = folder + Path.DirectorySeparatorChar;
             export.Set_VCNL36825T_ExportView_LogFileName = "export.csv";
