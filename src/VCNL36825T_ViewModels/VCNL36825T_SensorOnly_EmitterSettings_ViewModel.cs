@@ -339,10 +339,10 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(0, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 0, ButtonName = "PSITB_25us", ButtonValue = "true" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(1, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 1, ButtonName = "PSITB_50us", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // The time base is a single bit: 0x00 selects 25 us, and 0x08 (bit 3 set) selects 50
             // us.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_PS_ITB(0x00);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_PS_ITB(0x00);
 
             // Rebuilds the register table from the chip, so the new time base appears in the
             // table.
@@ -366,9 +366,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(0, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 0, ButtonName = "PSITB_25us", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(1, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 1, ButtonName = "PSITB_50us", ButtonValue = "true" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // Bit 3 set (0x08) selects 50 us; the 25 us handler passes 0x00.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_PS_ITB(0x08);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_PS_ITB(0x08);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -401,10 +401,10 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(4, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 4, ButtonName = "PSIT_4T", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(5, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 5, ButtonName = "PSIT_8T", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // The integration time code sits in bits 7:6 of the byte passed, and code n gives 2^n
             // T. So 0x00 is 1T, 0x40 is 2T, 0x80 is 4T and 0xC0 (3 << 6) is 8T.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_PS_IT(0x00);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_PS_IT(0x00);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -431,9 +431,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(4, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 4, ButtonName = "PSIT_4T", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(5, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 5, ButtonName = "PSIT_8T", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // 0x40 is 1 << 6, so the code is 1 and the time is 2^1 = 2T.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_PS_IT(0x40);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_PS_IT(0x40);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -460,9 +460,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(4, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 4, ButtonName = "PSIT_4T", ButtonValue = "true" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(5, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 5, ButtonName = "PSIT_8T", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // 0x80 is 2 << 6, so the code is 2 and the time is 2^2 = 4T.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_PS_IT(0x80);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_PS_IT(0x80);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -489,9 +489,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(4, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 4, ButtonName = "PSIT_4T", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(5, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 5, ButtonName = "PSIT_8T", ButtonValue = "true" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // 0xC0 is 3 << 6, the largest two-bit code, giving 2^3 = 8T.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_PS_IT(0xC0);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_PS_IT(0xC0);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -536,10 +536,10 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(12, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 12, ButtonName = "IVCSEL_18mA", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(13, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 13, ButtonName = "IVCSEL_20mA", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // The current code is the low three bits, unshifted: current = 6 mA + 2 mA × code.
             // Code 0x00 gives 6 mA.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_I_VCSEL(0x00);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_I_VCSEL(0x00);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -578,9 +578,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(12, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 12, ButtonName = "IVCSEL_18mA", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(13, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 13, ButtonName = "IVCSEL_20mA", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // Code 0x01 gives 6 + 2 × 1 = 8 mA.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_I_VCSEL(0x01);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_I_VCSEL(0x01);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -619,9 +619,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(12, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 12, ButtonName = "IVCSEL_18mA", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(13, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 13, ButtonName = "IVCSEL_20mA", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // Code 0x02 gives 6 + 2 × 2 = 10 mA.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_I_VCSEL(0x02);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_I_VCSEL(0x02);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -660,9 +660,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(12, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 12, ButtonName = "IVCSEL_18mA", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(13, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 13, ButtonName = "IVCSEL_20mA", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // Code 0x03 gives 6 + 2 × 3 = 12 mA.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_I_VCSEL(0x03);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_I_VCSEL(0x03);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -701,9 +701,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(12, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 12, ButtonName = "IVCSEL_18mA", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(13, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 13, ButtonName = "IVCSEL_20mA", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // Code 0x04 gives 6 + 2 × 4 = 14 mA.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_I_VCSEL(0x04);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_I_VCSEL(0x04);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -742,9 +742,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(12, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 12, ButtonName = "IVCSEL_18mA", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(13, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 13, ButtonName = "IVCSEL_20mA", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // Code 0x05 gives 6 + 2 × 5 = 16 mA.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_I_VCSEL(0x05);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_I_VCSEL(0x05);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -783,9 +783,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(12, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 12, ButtonName = "IVCSEL_18mA", ButtonValue = "true" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(13, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 13, ButtonName = "IVCSEL_20mA", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // Code 0x06 gives 6 + 2 × 6 = 18 mA.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_I_VCSEL(0x06);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_I_VCSEL(0x06);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -824,9 +824,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(12, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 12, ButtonName = "IVCSEL_18mA", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(13, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 13, ButtonName = "IVCSEL_20mA", ButtonValue = "true" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // Code 0x07 gives 6 + 2 × 7 = 20 mA, the highest value three bits can hold.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_I_VCSEL(0x07);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_I_VCSEL(0x07);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -858,10 +858,10 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(16, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 16, ButtonName = "PSMPS_4Pulses", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(17, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 17, ButtonName = "PSMPS_8Pulses", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // The pulse count code sits in bits 5:4 of the byte passed, and code n gives 2^n
             // pulses. 0x00 is 1 pulse.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_PS_MPS(0x00);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_PS_MPS(0x00);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -887,9 +887,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(16, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 16, ButtonName = "PSMPS_4Pulses", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(17, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 17, ButtonName = "PSMPS_8Pulses", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // 0x10 is 1 << 4, giving 2^1 = 2 pulses.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_PS_MPS(0x10);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_PS_MPS(0x10);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -915,9 +915,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(16, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 16, ButtonName = "PSMPS_4Pulses", ButtonValue = "true" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(17, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 17, ButtonName = "PSMPS_8Pulses", ButtonValue = "false" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // 0x20 is 2 << 4, giving 2^2 = 4 pulses.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_PS_MPS(0x20);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_PS_MPS(0x20);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -943,9 +943,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(16, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 16, ButtonName = "PSMPS_4Pulses", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertEmitterSettingsButtonState(17, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 17, ButtonName = "PSMPS_8Pulses", ButtonValue = "true" });
 
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // 0x30 is 3 << 4, the largest two-bit code, giving 2^3 = 8 pulses.
-            VCNL36825T_PS_PageView.VCNL36825T_SET_PS_MPS(0x30);
+            VCNL36825T_PSLibrary.VCNL36825T_SET_PS_MPS(0x30);
 
             Update_RegisterDatabase_VCNL36825T();
 
@@ -960,7 +960,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
         {
             // This method uses its own instance for the reads, separate from the one each command
             // uses for its write.
-            VCNL36825T_PS VCNL36825T_PS_PageView = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
 
             // This starting value is always overwritten by the first read before it is stored
             // anywhere.
@@ -972,35 +972,35 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
 
             // Row Index counts display rows 0 to 8 and is not the register address. The addresses
             // jump: 0x00, then 0x03 to 0x08, then 0xF8 and 0xFB.
-            VCNL36825T_Register_Data = VCNL36825T_PS_PageView.VCNL36825T_READ_REG(0x00);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x00);
             // The sensor label is fixed text, not built from SelectedSlaveAddress_VCNL36825T, so
             // it stays the same if that field changes.
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 0, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF1", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PS_PageView.VCNL36825T_READ_REG(0x03);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x03);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 1, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF2", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PS_PageView.VCNL36825T_READ_REG(0x04);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x04);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 2, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF3", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PS_PageView.VCNL36825T_READ_REG(0x05);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x05);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 3, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_THDL", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PS_PageView.VCNL36825T_READ_REG(0x06);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x06);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 4, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_THDH", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PS_PageView.VCNL36825T_READ_REG(0x07);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x07);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 5, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CANC", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PS_PageView.VCNL36825T_READ_REG(0x08);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x08);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 6, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF4", RegisterValue = VCNL36825T_Register_Data });
 
             // PS_DATA and PS_AC_DATA are read only in this pass. The table shows their values at
             // the moment of the refresh, and they do not update between commands.
-            VCNL36825T_Register_Data = VCNL36825T_PS_PageView.VCNL36825T_READ_REG(0xF8);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0xF8);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 7, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_DATA", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PS_PageView.VCNL36825T_READ_REG(0xFB);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0xFB);
             // RegisterValue keeps the full 16-bit word as read, with no masking or splitting into
             // fields.
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 8, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_AC_DATA", RegisterValue = VCNL36825T_Register_Data });

@@ -135,7 +135,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
         {
             string DefaultUserInputLogPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) +
                                          "\\DatalogUserInput\\";
-            string DefaultUserInputLogPath1 = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) +
+            string UserInputLogPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) +
                                          "\\DatalogUserInput\\";
             string DefaultUserInputLogPath2 = DateTime.Now.ToString().Replace('/', '-').Replace(':', '.')
                                          + " - Test Result.csv";
@@ -144,25 +144,25 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             int Rows = 0;
 
 
-            DefaultUserInputLogPath1 = Set_VCNL36825T_ExportView_LogDirectoryPath;
+            UserInputLogPath = Set_VCNL36825T_ExportView_LogDirectoryPath;
             // Only an empty string falls back to the default folder. A backslash is added when the
             // directory lacks one, because the file name is appended directly.
-            if (DefaultUserInputLogPath1 == "")
+            if (UserInputLogPath == "")
             {
-                DefaultUserInputLogPath1 = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) +
+                UserInputLogPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) +
                                             "\\DatalogUserInput\\";
             }
-            if (!DefaultUserInputLogPath1.EndsWith("\\")) DefaultUserInputLogPath1 += "\\";
+            if (!UserInputLogPath.EndsWith("\\")) UserInputLogPath += "\\";
 
-            DefaultUserInputLogPath1 = DefaultUserInputLogPath1 + Set_VCNL36825T_ExportView_LogFileName;
+            UserInputLogPath = UserInputLogPath + Set_VCNL36825T_ExportView_LogFileName;
 
-            if (DefaultUserInputLogPath1 == "")
+            if (UserInputLogPath == "")
             {
-                DefaultUserInputLogPath1 = DateTime.Now.ToString().Replace('/', '-').Replace(':', '.')
+                UserInputLogPath = DateTime.Now.ToString().Replace('/', '-').Replace(':', '.')
                                              + " - Test Result.csv";
             }
             // Log writes to this field, so it must be set before any row is written.
-            UserInputDataLogPath = DefaultUserInputLogPath1;
+            UserInputDataLogPath = UserInputLogPath;
             // A failed row keeps the message shown until the next export.
             ErrorMessage = "";
             #region CSV File Creation With Default Name

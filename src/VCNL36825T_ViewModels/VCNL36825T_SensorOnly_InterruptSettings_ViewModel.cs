@@ -363,9 +363,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(2, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 2, ButtonName = "PSINT_FirstHigh", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(3, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 3, ButtonName = "PSINT_HighLow", ButtonValue = "false" });
             
-            VCNL36825T_PS S1 = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PS_OBJ = new VCNL36825T_PS();
             // Logic writes 4 (choice 1 × 4).
-            S1.VCNL36825T_SET_PS_INT(4);
+            VCNL36825T_PS_OBJ.VCNL36825T_SET_PS_INT(4);
             Update_RegisterDatabase_VCNL36825T();
         }
 
@@ -386,9 +386,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(2, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 2, ButtonName = "PSINT_FirstHigh", ButtonValue = "true" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(3, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 3, ButtonName = "PSINT_HighLow", ButtonValue = "false" });
             
-            VCNL36825T_PS S1 = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PS_OBJ = new VCNL36825T_PS();
             // FirstHigh writes 8 (choice 2 × 4).
-            S1.VCNL36825T_SET_PS_INT(8);
+            VCNL36825T_PS_OBJ.VCNL36825T_SET_PS_INT(8);
             Update_RegisterDatabase_VCNL36825T();
         }
 
@@ -409,9 +409,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(2, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 2, ButtonName = "PSINT_FirstHigh", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(3, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 3, ButtonName = "PSINT_HighLow", ButtonValue = "true" });
 
-            VCNL36825T_PS S1 = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PS_OBJ = new VCNL36825T_PS();
             // HighLow writes 12 (choice 3 × 4).
-            S1.VCNL36825T_SET_PS_INT(12);
+            VCNL36825T_PS_OBJ.VCNL36825T_SET_PS_INT(12);
             Update_RegisterDatabase_VCNL36825T();
         }
 
@@ -435,10 +435,10 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(6, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 6, ButtonName = "PSPERS_3", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(7, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSPERS_4", ButtonValue = "false" });
 
-            VCNL36825T_PS S1 = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PS_OBJ = new VCNL36825T_PS();
             // Persistence values step by 16. Choices 1–4 write 0, 16, 32 and 48, which is (choice
             // − 1) × 16.
-            S1.VCNL36825T_SET_PS_PERS(0);
+            VCNL36825T_PS_OBJ.VCNL36825T_SET_PS_PERS(0);
             Update_RegisterDatabase_VCNL36825T();
         }
 
@@ -459,9 +459,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(6, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 6, ButtonName = "PSPERS_3", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(7, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSPERS_4", ButtonValue = "false" });
 
-            VCNL36825T_PS S1 = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PS_OBJ = new VCNL36825T_PS();
             // Choice 2 writes 16.
-            S1.VCNL36825T_SET_PS_PERS(16);
+            VCNL36825T_PS_OBJ.VCNL36825T_SET_PS_PERS(16);
             Update_RegisterDatabase_VCNL36825T();
         }
 
@@ -482,9 +482,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(6, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 6, ButtonName = "PSPERS_3", ButtonValue = "true" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(7, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSPERS_4", ButtonValue = "false" });
 
-            VCNL36825T_PS S1 = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PS_OBJ = new VCNL36825T_PS();
             // Choice 3 writes 32.
-            S1.VCNL36825T_SET_PS_PERS(32);
+            VCNL36825T_PS_OBJ.VCNL36825T_SET_PS_PERS(32);
             Update_RegisterDatabase_VCNL36825T();
         }
 
@@ -505,9 +505,9 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(6, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 6, ButtonName = "PSPERS_3", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertInterruptSettingsButtonState(7, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSPERS_4", ButtonValue = "true" });
 
-            VCNL36825T_PS S1 = new VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PS_OBJ = new VCNL36825T_PS();
             // Choice 4 writes 48.
-            S1.VCNL36825T_SET_PS_PERS(48);
+            VCNL36825T_PS_OBJ.VCNL36825T_SET_PS_PERS(48);
             Update_RegisterDatabase_VCNL36825T();
         }
 

@@ -67,7 +67,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
         private string PSCONF3_VCNL36825T;
         private string PSCONF4_VCNL36825T;
 
-        private string ResetToDeafult_VCNL36825T;
+        private string ResetToDefault_VCNL36825T;
 
         // Proximity Graph Button
         private string ProximityGraphButton_VCNL36825T;
@@ -513,11 +513,11 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             GetCurrentMeasurementPeriod_ProximityGraph_VCNL36825T();
 
             ResetButtonState_VCNL36825T = VCNL36825T_SensorOnly_ButtonState_DatabaseManager.GetResetSettingsButtonState();
-            ResetToDeafult_VCNL36825T = ResetButtonState_VCNL36825T[0].ButtonValue;
+            ResetToDefault_VCNL36825T = ResetButtonState_VCNL36825T[0].ButtonValue;
 
             // A pending reset from the settings view clears the data and consumes the flag before
             // the toggle below.
-            if (ResetToDeafult_VCNL36825T == "true")
+            if (ResetToDefault_VCNL36825T == "true")
             {
                 MeasurementNumber_VCNL36825T = 0;
                 ResetMeasurementDatabase_ProximityGraph_VCNL36825T();
@@ -1155,11 +1155,11 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             ResetButtonState_VCNL36825T = VCNL36825T_SensorOnly_ButtonState_DatabaseManager.GetResetSettingsButtonState();
             // Index 0 of the reset list holds the shared reset request as the string "true" or
             // "false".
-            ResetToDeafult_VCNL36825T = ResetButtonState_VCNL36825T[0].ButtonValue;
+            ResetToDefault_VCNL36825T = ResetButtonState_VCNL36825T[0].ButtonValue;
 
             // The reset flag is a shared button-state entry at index 0. It is consumed by
             // replacing it with a "false" entry, so the reset runs once per request.
-            if (ResetToDeafult_VCNL36825T == "true")
+            if (ResetToDefault_VCNL36825T == "true")
             {
                 MeasurementTimer_VCNL36825T.Stop();
                 MeasureButtonState_VCNL36825T = false;
@@ -1388,7 +1388,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             // 0x06, 0x07 and 0x08, in that order. The list must have at least seven entries.
             RegisterValue_0x60_VCNL36825T = VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.GetRegister();
 
-            #region PS_CONF1/PS_CONF2
+            #region PS_CONF1
 
             value = RegisterValue_0x60_VCNL36825T[0].RegisterValue;
             // Each value is split into a low and then a high byte, e.g. 0x1234 becomes { 0x34,
@@ -1398,7 +1398,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             ft260.WriteI2C_Bus(0x60, 0x00, RegisterValue);
             #endregion
 
-            #region PS_CONF3/PS_MS
+            #region PS_CONF2
 
             value = RegisterValue_0x60_VCNL36825T[1].RegisterValue;
             RegisterValue[0] = (byte)(value & 0xFF);
@@ -1406,7 +1406,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             ft260.WriteI2C_Bus(0x60, 0x03, RegisterValue);
             #endregion
 
-            #region PS_CANC
+            #region PS_CONF3
 
             value = RegisterValue_0x60_VCNL36825T[2].RegisterValue;
             RegisterValue[0] = (byte)(value & 0xFF);
@@ -1431,7 +1431,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             ft260.WriteI2C_Bus(0x60, 0x06, RegisterValue);
             #endregion
 
-            #region PS_CONF4
+            #region PS_CANC
 
             value = RegisterValue_0x60_VCNL36825T[5].RegisterValue;
             RegisterValue[0] = (byte)(value & 0xFF);
@@ -1439,7 +1439,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             ft260.WriteI2C_Bus(0x60, 0x07, RegisterValue);
             #endregion
 
-            #region INT_FLAGS/ID
+            #region PS_CONF4
 
             value = RegisterValue_0x60_VCNL36825T[6].RegisterValue;
             RegisterValue[0] = (byte)(value & 0xFF);
