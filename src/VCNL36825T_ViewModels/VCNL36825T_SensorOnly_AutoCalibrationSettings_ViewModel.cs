@@ -1,6 +1,5 @@
 using VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_Models;
 using VCNL36825T.VCNL36825T_SoftwareLibrary;
-using FT260;
 using System.Collections.ObjectModel;
 using System.Threading;
 using System.Windows.Input;
@@ -261,7 +260,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
         /// blocks the calling thread, which is the UI thread for a command, for 250 ms before
         /// PS_AC_DATA is read. Reading sooner could return the value from before this run.
         /// </summary>
-        private void Execute_Set_VCNL36825T_PSAC(object parameter) { ushort VCNL36825T_RegisterValue_16Bit = 0; VCNL36825T_PS  VCNL36825T_PS_Command = new VCNL36825T_PS(); FT260_Library FT260_Command = new FT260_Library(); VCNL36825T_PS_Command.VCNL36825T_SET_PS_AF(64); VCNL36825T_PS_Command.VCNL36825T_SET_PS_ON(3); VCNL36825T_PS_Command.VCNL36825T_SET_PS_CAL(128); VCNL36825T_PS_Command.VCNL36825T_SET_PS_ST(0); VCNL36825T_PS_Command.VCNL36825T_GET_INT_FLAG(); VCNL36825T_PS_Command.VCNL36825T_SET_PS_AC_TRIG(4); Thread.Sleep(250); VCNL36825T_RegisterValue_16Bit = VCNL36825T_PS_Command.VCNL36825T_GET_PS_AC_DATA(); Set_VCNL36825T_AutoCalibrationSettingsView_PSACDATA = VCNL36825T_RegisterValue_16Bit.ToString("D"); Update_RegisterDatabase_VCNL36825T(); }
+        private void Execute_Set_VCNL36825T_PSAC(object parameter) { VCNL36825T_PS  VCNL36825T_PS_Command = new VCNL36825T_PS(); VCNL36825T_PS_Command.VCNL36825T_SET_PS_AF(64); VCNL36825T_PS_Command.VCNL36825T_SET_PS_ON(3); VCNL36825T_PS_Command.VCNL36825T_SET_PS_CAL(128); VCNL36825T_PS_Command.VCNL36825T_SET_PS_ST(0); VCNL36825T_PS_Command.VCNL36825T_GET_INT_FLAG(); VCNL36825T_PS_Command.VCNL36825T_SET_PS_AC_TRIG(4); Thread.Sleep(250); Set_VCNL36825T_AutoCalibrationSettingsView_PSACDATA = VCNL36825T_PS_Command.VCNL36825T_GET_PS_AC_DATA().ToString("D"); Update_RegisterDatabase_VCNL36825T(); }
 
         /// <summary>
         /// Rebuilds the register table from live reads of nine registers. Because the table is

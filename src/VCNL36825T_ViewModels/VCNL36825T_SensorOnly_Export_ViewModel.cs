@@ -133,18 +133,11 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
         /// </summary>
         void Execute_Set_VCNL36825T_ExportData(object parameter)
         {
-            string DefaultUserInputLogPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) +
-                                         "\\DatalogUserInput\\";
-            string UserInputLogPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) +
-                                         "\\DatalogUserInput\\";
-            string DefaultUserInputLogPath2 = DateTime.Now.ToString().Replace('/', '-').Replace(':', '.')
-                                         + " - Test Result.csv";
-
             int TotalRows = 0;
             int Rows = 0;
 
 
-            UserInputLogPath = Set_VCNL36825T_ExportView_LogDirectoryPath;
+            string UserInputLogPath = Set_VCNL36825T_ExportView_LogDirectoryPath;
             // Only an empty string falls back to the default folder. A backslash is added when the
             // directory lacks one, because the file name is appended directly.
             if (UserInputLogPath == "")

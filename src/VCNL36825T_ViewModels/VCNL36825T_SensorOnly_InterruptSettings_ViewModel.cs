@@ -616,16 +616,14 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             {
                 // Returning here happens before the high threshold is read. Nothing is written to
                 // the chip, and the high threshold's label keeps whatever text it had.
-                string ErrorMessage = "Invalid characters";
-                Set_VCNL36825T_InterruptSettingsView_ErrorMessage_PSTHDL_Label = ErrorMessage;
+                Set_VCNL36825T_InterruptSettingsView_ErrorMessage_PSTHDL_Label = "Invalid characters";
                 return;
             }
             catch (OverflowException)
             {
                 // Out-of-range input shows the same message as bad characters, so "70000" and "7x"
                 // look alike to the user.
-                string ErrorMessage = "Invalid characters";
-                Set_VCNL36825T_InterruptSettingsView_ErrorMessage_PSTHDL_Label = ErrorMessage;
+                Set_VCNL36825T_InterruptSettingsView_ErrorMessage_PSTHDL_Label = "Invalid characters";
                 return;
             }
 
@@ -648,14 +646,12 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             {
                 // Returning here also drops the low threshold that already parsed. The chip and
                 // the store get both values or neither.
-                string ErrorMessage = "Invalid characters";
-                Set_VCNL36825T_InterruptSettingsView_ErrorMessage_PSTHDH_Label = ErrorMessage;
+                Set_VCNL36825T_InterruptSettingsView_ErrorMessage_PSTHDH_Label = "Invalid characters";
                 return;
             }
             catch (OverflowException)
             {
-                string ErrorMessage = "Invalid characters";
-                Set_VCNL36825T_InterruptSettingsView_ErrorMessage_PSTHDH_Label = ErrorMessage;
+                Set_VCNL36825T_InterruptSettingsView_ErrorMessage_PSTHDH_Label = "Invalid characters";
                 return;
             }
 

@@ -524,19 +524,14 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
         /// </summary>
         public void Reset_Graph_VCNL36825T()
         {
-            // Declare variables
-            int MeasurementNumber = 0;
-            // Typed ushort to match the proximity data field it seeds.
-            ushort Zero_Value = 0;
-
             // Clear measurement database
             VCNL36825T_SensorOnly_MeasurementData_0x60_DatabaseManager.ClearMeasurementData();
 
             // Insert VCNL36825T_MeasurementData table default values to the database
             VCNL36825T_SensorOnly_MeasurementData_0x60_db = new VCNL36825T_SensorOnly_MeasurementData_0x60_Database()
             {
-                ProxDataSensor_0x60_VCNL36825T = Zero_Value,
-                MeasurementNumber_0x60_VCNL36825T = MeasurementNumber
+                ProxDataSensor_0x60_VCNL36825T = 0,
+                MeasurementNumber_0x60_VCNL36825T = 0
             };
             // This seed row means the measurement table is never left empty after a graph reset.
             VCNL36825T_SensorOnly_MeasurementData_0x60_DatabaseManager.AddMeasurementData(VCNL36825T_SensorOnly_MeasurementData_0x60_db);

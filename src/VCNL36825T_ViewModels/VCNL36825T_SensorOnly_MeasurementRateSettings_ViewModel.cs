@@ -18,7 +18,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
         /// afterwards. The command handlers update the stored list through the database manager,
         /// not through this property.
         /// </summary>
-        private System.Collections.ObjectModel.ObservableCollection<VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_Models.VCNL36825T_SensorOnly_ButtonState_Database> MeasurementRateSettingsButtonState_VCNL36825T { get; set; }
+        private ObservableCollection<VCNL36825T_SensorOnly_ButtonState_Database> MeasurementRateSettingsButtonState_VCNL36825T { get; set; }
 
         /// <summary>
         /// One command per normal-period option. Each one clears its siblings, stores the choice,
@@ -199,7 +199,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
 
             // A new library object is created for each write. This class keeps no connection or
             // state between presses.
-            VCNL36825T_SoftwareLibrary.VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_SoftwareLibrary.VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // The normal-period codes go up in steps of 0x40, which is a two-bit value shifted
             // left by six. So 10 ms = 0 << 6 = 0x00, and 80 ms = 3 << 6 = 0xC0. Each doubling of
             // the period adds one to the two-bit value.
@@ -217,7 +217,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
         /// </summary>
         public void Update_RegisterDatabase_VCNL36825T()
         {
-            VCNL36825T_SoftwareLibrary.VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_SoftwareLibrary.VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
 
             ushort ReadRegisterValue = 0x00;
 
@@ -278,7 +278,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(2, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 2, ButtonName = "PSPERIOD_40ms", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(3, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 3, ButtonName = "PSPERIOD_80ms", ButtonValue = "false" });
 
-            VCNL36825T_SoftwareLibrary.VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_SoftwareLibrary.VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // 20 ms = 1 << 6 = 0x40, the next step above the 10 ms code.
             VCNL36825T_PSLibrary.VCNL36825T_SET_PS_PERIOD(0x40);
             Update_RegisterDatabase_VCNL36825T();
@@ -301,7 +301,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(2, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 2, ButtonName = "PSPERIOD_40ms", ButtonValue = "true" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(3, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 3, ButtonName = "PSPERIOD_80ms", ButtonValue = "false" });
 
-            VCNL36825T_SoftwareLibrary.VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_SoftwareLibrary.VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // 40 ms = 2 << 6 = 0x80.
             VCNL36825T_PSLibrary.VCNL36825T_SET_PS_PERIOD(0x80);
             Update_RegisterDatabase_VCNL36825T();
@@ -324,7 +324,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(2, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 2, ButtonName = "PSPERIOD_40ms", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(3, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 3, ButtonName = "PSPERIOD_80ms", ButtonValue = "true" });
 
-            VCNL36825T_SoftwareLibrary.VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_SoftwareLibrary.VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // 80 ms = 3 << 6 = 0xC0, the largest two-bit value in this position.
             VCNL36825T_PSLibrary.VCNL36825T_SET_PS_PERIOD(0xC0);
             Update_RegisterDatabase_VCNL36825T();
@@ -351,7 +351,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(6, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 6, ButtonName = "PSLPPER_160ms", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(7, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSLPPER_320ms", ButtonValue = "false" });
 
-            VCNL36825T_SoftwareLibrary.VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_SoftwareLibrary.VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // The low-power codes go up in steps of 2, which is a two-bit value shifted left by
             // one. So 40 ms = 0 << 1 = 0x00, and 320 ms = 3 << 1 = 0x06. Each doubling of the
             // period adds one to the two-bit value.
@@ -376,7 +376,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(6, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 6, ButtonName = "PSLPPER_160ms", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(7, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSLPPER_320ms", ButtonValue = "false" });
 
-            VCNL36825T_SoftwareLibrary.VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_SoftwareLibrary.VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // 80 ms = 1 << 1 = 0x02.
             VCNL36825T_PSLibrary.VCNL36825T_SET_PS_LPPER(0x02);
             Update_RegisterDatabase_VCNL36825T();
@@ -399,7 +399,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(6, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 6, ButtonName = "PSLPPER_160ms", ButtonValue = "true" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(7, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSLPPER_320ms", ButtonValue = "false" });
 
-            VCNL36825T_SoftwareLibrary.VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_SoftwareLibrary.VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // 160 ms = 2 << 1 = 0x04.
             VCNL36825T_PSLibrary.VCNL36825T_SET_PS_LPPER(0x04);
             Update_RegisterDatabase_VCNL36825T();
@@ -422,7 +422,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(6, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 6, ButtonName = "PSLPPER_160ms", ButtonValue = "false" });
             VCNL36825T_SensorOnly_ButtonState_DatabaseManager.InsertMeasurementRateSettingsButtonState(7, new VCNL36825T_SensorOnly_ButtonState_Database { Index = 7, ButtonName = "PSLPPER_320ms", ButtonValue = "true" });
 
-            VCNL36825T_SoftwareLibrary.VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_SoftwareLibrary.VCNL36825T_PS();
+            VCNL36825T_PS VCNL36825T_PSLibrary = new VCNL36825T_PS();
             // 320 ms = 3 << 1 = 0x06.
             VCNL36825T_PSLibrary.VCNL36825T_SET_PS_LPPER(0x06);
             Update_RegisterDatabase_VCNL36825T();

@@ -674,8 +674,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
 
             VCNL36825T_PS PSMeasurement = new VCNL36825T_PS();
 
-            ushort Value = 0;
-            Value = PSMeasurement.VCNL36825T_GET_INT_FLAG();
+            ushort Value = PSMeasurement.VCNL36825T_GET_INT_FLAG();
 
             // Only one group is highlighted per read, checked in this order: close and away
             // together, away (0x0100), close (0x0200), AC (0x2000), sunlight (0x1000). Setting the
@@ -841,7 +840,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             if (ErrorMessageWriteI2C != "") return;
 
             // RegisterValue is sent with the low byte first, then the high byte.
-            int Val = ft260.WriteI2C_Bus(SlaveAddress[0], CommandCode[0], RegisterValue);
+            ft260.WriteI2C_Bus(SlaveAddress[0], CommandCode[0], RegisterValue);
         }
 
         #endregion
@@ -852,7 +851,6 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
         private void Execute_Set_VCNL36825T_ReadI2C(object parameter)
         {
             byte[] CommandCode = new byte[1];
-            byte[] RegisterValue = new byte[2];
             byte[] SlaveAddress = new byte[1];
             byte[] hex;
 
@@ -861,7 +859,6 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             ushort RegisterContent = 0;
 
             FT260_Library ft260 = new FT260_Library();
-            VCNL36825T_PS PS = new VCNL36825T_PS();
 
             reading = Set_VCNL36825T_ProximityGraphAdvancedView_SlaveAddress_Read_TextBox;
             if (reading == "")
@@ -1500,7 +1497,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
         /// </summary>
         public static int GetHexVal(char hex)
         {
-            int val = (int)hex;
+            int val = hex;
             return val - (val < 58 ? 48 : (val < 97 ? 55 : 87));
         }
 

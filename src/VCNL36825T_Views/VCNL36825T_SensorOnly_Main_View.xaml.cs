@@ -17,7 +17,6 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_Views
         /// </summary>
         public VCNL36825T_SensorOnly_Main_View() // This Window is started
         {
-            FT260Handler = 0;
             FT260_Library FT260Library = new();
             FT260Handler = (nint)FT260Library.Init_SensorXplorer();
 
