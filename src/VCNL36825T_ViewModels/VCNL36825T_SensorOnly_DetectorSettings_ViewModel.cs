@@ -195,25 +195,25 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             // Register addresses are not contiguous: 0x00, 0x03 to 0x08, then 0xF8 and 0xFB. Index
             // is only the display position, 0 to 8, not the address. Adding a register means
             // picking the next Index value, not its address.
-            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG(0x00);
+            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF1);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 0, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF1", RegisterValue = register_value });
 
-            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG(0x03);
+            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF2);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 1, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF2", RegisterValue = register_value });
 
-            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG(0x04);
+            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF3);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 2, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF3", RegisterValue = register_value });
 
-            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG(0x05);
+            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_THDL);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 3, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_THDL", RegisterValue = register_value });
 
-            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG(0x06);
+            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_THDH);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 4, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_THDH", RegisterValue = register_value });
 
-            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG(0x07);
+            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CANC);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 5, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CANC", RegisterValue = register_value });
 
-            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG(0x08);
+            register_value = RegisterMap0x60_VCNL36825T.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF4);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 6, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF4", RegisterValue = register_value });
 
             // The data registers at 0xF8 and 0xFB come last, after the configuration and threshold

@@ -972,27 +972,27 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
 
             // Row Index counts display rows 0 to 8 and is not the register address. The addresses
             // jump: 0x00, then 0x03 to 0x08, then 0xF8 and 0xFB.
-            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x00);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF1);
             // The sensor label is fixed text, not built from SelectedSlaveAddress_VCNL36825T, so
             // it stays the same if that field changes.
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 0, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF1", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x03);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF2);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 1, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF2", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x04);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF3);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 2, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF3", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x05);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_THDL);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 3, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_THDL", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x06);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_THDH);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 4, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_THDH", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x07);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CANC);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 5, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CANC", RegisterValue = VCNL36825T_Register_Data });
 
-            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x08);
+            VCNL36825T_Register_Data = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF4);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 6, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF4", RegisterValue = VCNL36825T_Register_Data });
 
             // PS_DATA and PS_AC_DATA are read only in this pass. The table shows their values at

@@ -690,21 +690,21 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
 
             // Index follows list order 0–8, while the register addresses jump: 0x00, then 0x03 to
             // 0x08, then 0xF8 and 0xFB.
-            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG(0x00);
+            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF1);
             // The label is "Sensor1 - 0x" followed by the address as two uppercase hex digits, so
             // 0x60 gives "Sensor1 - 0x60".
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 0, VCNL36825TSlaveAddress_Name = "Sensor1" + " - " + "0x" + SelectedSlaveAddress_VCNL36825T.ToString("X2"), RegisterName = "PS_CONF1", RegisterValue = RegisterValue_VCNL36825T });
-            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG(0x03);
+            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF2);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 1, VCNL36825TSlaveAddress_Name = "Sensor1" + " - " + "0x" + SelectedSlaveAddress_VCNL36825T.ToString("X2"), RegisterName = "PS_CONF2", RegisterValue = RegisterValue_VCNL36825T });
-            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG(0x04);
+            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF3);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 2, VCNL36825TSlaveAddress_Name = "Sensor1" + " - " + "0x" + SelectedSlaveAddress_VCNL36825T.ToString("X2"), RegisterName = "PS_CONF3", RegisterValue = RegisterValue_VCNL36825T });
-            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG(0x05);
+            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_THDL);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 3, VCNL36825TSlaveAddress_Name = "Sensor1" + " - " + "0x" + SelectedSlaveAddress_VCNL36825T.ToString("X2"), RegisterName = "PS_THDL", RegisterValue = RegisterValue_VCNL36825T });
-            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG(0x06);
+            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_THDH);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 4, VCNL36825TSlaveAddress_Name = "Sensor1" + " - " + "0x" + SelectedSlaveAddress_VCNL36825T.ToString("X2"), RegisterName = "PS_THDH", RegisterValue = RegisterValue_VCNL36825T });
-            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG(0x07);
+            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CANC);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 5, VCNL36825TSlaveAddress_Name = "Sensor1" + " - " + "0x" + SelectedSlaveAddress_VCNL36825T.ToString("X2"), RegisterName = "PS_CANC", RegisterValue = RegisterValue_VCNL36825T });
-            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG(0x08);
+            RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF4);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 6, VCNL36825TSlaveAddress_Name = "Sensor1" + " - " + "0x" + SelectedSlaveAddress_VCNL36825T.ToString("X2"), RegisterName = "PS_CONF4", RegisterValue = RegisterValue_VCNL36825T });
             RegisterValue_VCNL36825T = VCNL36825T_PS_OBJ.VCNL36825T_READ_REG(0xF8);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 7, VCNL36825TSlaveAddress_Name = "Sensor1" + " - " + "0x" + SelectedSlaveAddress_VCNL36825T.ToString("X2"), RegisterName = "PS_DATA", RegisterValue = RegisterValue_VCNL36825T });

@@ -229,25 +229,25 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             // Each register is read into a ushort because the values are shown as 16-bit words.
             // The Index numbers 0 to 8 give the display order and do not follow the register
             // addresses. That is why 0x03 ends up at Index 1 and 0xF8 at Index 7.
-            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x00);
+            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF1);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 0, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF1", RegisterValue = ReadRegisterValue });
 
-            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x03);
+            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF2);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 1, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF2", RegisterValue = ReadRegisterValue });
 
-            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x04);
+            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF3);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 2, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF3", RegisterValue = ReadRegisterValue });
 
-            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x05);
+            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_THDL);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 3, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_THDL", RegisterValue = ReadRegisterValue });
 
-            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x06);
+            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_THDH);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 4, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_THDH", RegisterValue = ReadRegisterValue });
 
-            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x07);
+            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CANC);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 5, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CANC", RegisterValue = ReadRegisterValue });
 
-            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG(0x08);
+            ReadRegisterValue = VCNL36825T_PSLibrary.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF4);
             VCNL36825T_SensorOnly_RegisterView_0x60_DatabaseManager.AddRegister(new VCNL36825T_SensorOnly_RegisterView_0x60_Database { Index = 6, VCNL36825TSlaveAddress_Name = "Sensor1 - 0x60", RegisterName = "PS_CONF4", RegisterValue = ReadRegisterValue });
 
             // The last two reads come from a separate address range, 0xF8 and 0xFB, after the

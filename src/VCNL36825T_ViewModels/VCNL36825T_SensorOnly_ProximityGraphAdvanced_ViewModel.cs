@@ -1360,10 +1360,10 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
         {
             VCNL36825T_PS PS = new VCNL36825T_PS();
 
-            PSCONF1_VCNL36825T = PS.VCNL36825T_READ_REG(0x00).ToString("X");
-            PSCONF2_VCNL36825T = PS.VCNL36825T_READ_REG(0x03).ToString("X");
-            PSCONF3_VCNL36825T = PS.VCNL36825T_READ_REG(0x04).ToString("X");
-            PSCONF4_VCNL36825T = PS.VCNL36825T_READ_REG(0x08).ToString("X");
+            PSCONF1_VCNL36825T = PS.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF1).ToString("X");
+            PSCONF2_VCNL36825T = PS.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF2).ToString("X");
+            PSCONF3_VCNL36825T = PS.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF3).ToString("X");
+            PSCONF4_VCNL36825T = PS.VCNL36825T_READ_REG((ushort)PS_Register_List.PS_CONF4).ToString("X");
         }
 
         #endregion
@@ -1392,7 +1392,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             // 0x12 }.
             RegisterValue[0] = (byte)(value & 0xFF);
             RegisterValue[1] = (byte)(value >> 8);
-            ft260.WriteI2C_Bus(0x60, 0x00, RegisterValue);
+            ft260.WriteI2C_Bus(0x60, (byte)PS_Register_List.PS_CONF1, RegisterValue);
             #endregion
 
             #region PS_CONF2
@@ -1400,7 +1400,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             value = RegisterValue_0x60_VCNL36825T[1].RegisterValue;
             RegisterValue[0] = (byte)(value & 0xFF);
             RegisterValue[1] = (byte)(value >> 8);
-            ft260.WriteI2C_Bus(0x60, 0x03, RegisterValue);
+            ft260.WriteI2C_Bus(0x60, (byte)PS_Register_List.PS_CONF2, RegisterValue);
             #endregion
 
             #region PS_CONF3
@@ -1408,7 +1408,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             value = RegisterValue_0x60_VCNL36825T[2].RegisterValue;
             RegisterValue[0] = (byte)(value & 0xFF);
             RegisterValue[1] = (byte)(value >> 8);
-            ft260.WriteI2C_Bus(0x60, 0x04, RegisterValue);
+            ft260.WriteI2C_Bus(0x60, (byte)PS_Register_List.PS_CONF3, RegisterValue);
 
             #endregion
 
@@ -1417,7 +1417,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             value = RegisterValue_0x60_VCNL36825T[3].RegisterValue;
             RegisterValue[0] = (byte)(value & 0xFF);
             RegisterValue[1] = (byte)(value >> 8);
-            ft260.WriteI2C_Bus(0x60, 0x05, RegisterValue);
+            ft260.WriteI2C_Bus(0x60, (byte)PS_Register_List.PS_THDL, RegisterValue);
             #endregion
 
             #region PS_THDH
@@ -1425,7 +1425,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             value = RegisterValue_0x60_VCNL36825T[4].RegisterValue;
             RegisterValue[0] = (byte)(value & 0xFF);
             RegisterValue[1] = (byte)(value >> 8);
-            ft260.WriteI2C_Bus(0x60, 0x06, RegisterValue);
+            ft260.WriteI2C_Bus(0x60, (byte)PS_Register_List.PS_THDH, RegisterValue);
             #endregion
 
             #region PS_CANC
@@ -1433,7 +1433,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             value = RegisterValue_0x60_VCNL36825T[5].RegisterValue;
             RegisterValue[0] = (byte)(value & 0xFF);
             RegisterValue[1] = (byte)(value >> 8);
-            ft260.WriteI2C_Bus(0x60, 0x07, RegisterValue);
+            ft260.WriteI2C_Bus(0x60, (byte)PS_Register_List.PS_CANC, RegisterValue);
             #endregion
 
             #region PS_CONF4
@@ -1441,7 +1441,7 @@ namespace VCNL36825T.VCNL36825T_SensorOnly.VCNL36825T_ViewModels
             value = RegisterValue_0x60_VCNL36825T[6].RegisterValue;
             RegisterValue[0] = (byte)(value & 0xFF);
             RegisterValue[1] = (byte)(value >> 8);
-            ft260.WriteI2C_Bus(0x60, 0x08, RegisterValue);
+            ft260.WriteI2C_Bus(0x60, (byte)PS_Register_List.PS_CONF4, RegisterValue);
             #endregion
 
         }
